@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using ControlLib;
 using StackLib;
 using FilterCurveLib;
-using ObjectGrouping.ObjectGrouping;
 
-using LoaderLib;
 using ControlPanelLib;
 namespace Welmevan
 {

@@ -1,7 +1,5 @@
 namespace Welmevan
 {
-    using Branding;
-    using Grouping;
     using ControlLib;
     using ControlPanelLib;
     using ControlPrimitives;

@@ -4,14 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ControlLib;
-using Grouping;
 using ObcomLib;
 using ControlPanelLib;
-using SystemLogging;
-using Branding;
 using PodConst;
 using StackLib;
-using LoaderLib;
 using System.Drawing.Drawing2D;
 #endregion
 

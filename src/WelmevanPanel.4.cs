@@ -9,10 +9,7 @@ using ControlPrimitives;
 using ControlLib;
 using ControlPanelLib;
 using ObcomLib;
-using LoaderLib;
-using SystemLogging;
 using Automation;
-using Branding;
 
 namespace Welmevan
 {

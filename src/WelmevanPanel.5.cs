@@ -9,14 +9,11 @@ using ObcomLib;
 using ControlLib;
 using ControlPanelLib;
 using PodConst;
-using Grouping;
-using SystemLogging;
 
 using System.ComponentModel;
 using System.Security.Cryptography;
 using ControlPrimitives;
 
-using Welmevan.Curves;
 
 #endregion
 

@@ -9,7 +9,6 @@ namespace Welmevan
     using ControlLib;
     using ControlPanelLib;
     using StackLib;
-    using LoaderLib;
     using ControlPrimitives;
 
     public sealed partial class WelmevanPanel : ctlControlPanelBase
