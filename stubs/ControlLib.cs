@@ -52,6 +52,7 @@ namespace ControlLib
     {
         readonly Label caption = new Label { AutoSize = true };
         string label = string.Empty;
+        bool showLabel = true;
         int parameter;
 
         public ctlObcom()
@@ -62,7 +63,7 @@ namespace ControlLib
         public event EventHandler Updated;
 
         public string Label { get { return label; } set { label = value; caption.Text = value; } }
-        public bool ShowLabel { get { return caption.Visible; } set { caption.Visible = value; } }
+        public bool ShowLabel { get { return showLabel; } set { showLabel = value; caption.Visible = value; } }
 
         /// <summary>The object's value; a change, by the user or in code, raises Updated.</summary>
         public int Parameter
@@ -132,6 +133,13 @@ namespace ControlLib
         }
 
         protected virtual void ShowParameter() { }
+
+        /// <summary>A control with no editor shows its Label.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Controls.Count == 0 && ShowLabel)
+                TextRenderer.DrawText(e.Graphics, Label, Font, ClientRectangle, ForeColor, TextFormatFlags.WordBreak);
+        }
     }
 
     public class ctlUDSpin : ctlObcom
@@ -265,6 +273,13 @@ namespace ControlLib
         public bool ShowFocusRectangle { get; set; }
         public int TactileCornerRadius { get; set; }
         public Color TextColour { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Checked ? Border3DStyle.Sunken : Border3DStyle.Raised);
+            TextRenderer.DrawText(e.Graphics, Checked ? LegendChecked : LegendUnchecked, Font, ClientRectangle, TextColour,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 
     /// <summary>A check button that raises CheckedChanged.</summary>
