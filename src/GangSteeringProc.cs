@@ -81,9 +81,9 @@ namespace Welmevan
                 String masterDirectory = Path.GetDirectoryName(masterFilename);
                 String masterExtension = Path.GetExtension(masterFilename);
                 string masterFilenameNE = Path.GetFileNameWithoutExtension(masterFilename);
-                // Takes the last character of the bare file name. On an empty name this throws,
-                // before the length check further down is reached.
-                char masterNo = masterFilenameNE[masterFilenameNE.Length - 1];
+                // Takes the last character of the bare file name. An empty name (a file named
+                // ".txt") has none, so it is refused as having no numeric index.
+                char masterNo = masterFilenameNE.Length > 0 ? masterFilenameNE[masterFilenameNE.Length - 1] : ' ';
                 if (!char.IsDigit(masterNo))
                 {
                     player.AddLog(STR_MasterSteeringFilenameHasNoNumericIndex);
