@@ -314,7 +314,7 @@ namespace Welmevan
         /// <summary>
         /// Device types of the steerable elements this panel drives; a gang load finds its slaves among them.
         /// </summary>
-        public static readonly int[] SlaveModelNumbers = { 0x51, 0x52 };
+        public static readonly int[] SlaveModelNumbers = { 81, 82 };
 
         private readonly Size expandedClientSize;
 
