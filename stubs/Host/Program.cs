@@ -47,7 +47,6 @@ namespace Host
             {
                 WelmevanPanel panel = new WelmevanPanel { NetNode = node, Text = node.DeviceNameFull };
                 node.PanelMgr.DevicePanel = panel;
-                panel.CreateControl();
                 IntPtr handle = panel.Handle; // the host talks to every panel on this thread
             }
 
