@@ -83,7 +83,6 @@ namespace StackLib
             Interlocked.Increment(ref progress);
             ThreadPool.QueueUserWorkItem(delegate
             {
-                Thread.Sleep(20);
                 node.Device.Write(destinationObject, opMode, values);
                 Interlocked.Decrement(ref progress);
             });
