@@ -410,7 +410,7 @@ namespace Welmevan
             this.ctlNumberBox4.MinText = null;
             this.ctlNumberBox4.Name = "ctlNumberBox4";
             this.ctlNumberBox4.ObcomGranularity = 1;
-            this.ctlNumberBox4.ObcomMax = -600;
+            this.ctlNumberBox4.ObcomMax = 600;
             this.ctlNumberBox4.ObcomMin = 0;
             this.ctlNumberBox4.Parameter = 0;
             this.ctlNumberBox4.PathName = "Out2";

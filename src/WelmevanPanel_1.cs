@@ -44,7 +44,7 @@ namespace Welmevan
             this.ctlNumberBox3.MinText = "";
             this.ctlNumberBox3.Name = "ctlNumberBox3";
             this.ctlNumberBox3.ObcomGranularity = 1;
-            this.ctlNumberBox3.ObcomMax = -600;
+            this.ctlNumberBox3.ObcomMax = 600;
             this.ctlNumberBox3.ObcomMin = 0;
             this.ctlNumberBox3.Parameter = 0;
             this.ctlNumberBox3.PathName = "Out1";
