@@ -10,7 +10,6 @@ using ControlLib;
 using ControlPanelLib;
 using PodConst;
 
-using System.ComponentModel;
 using System.Security.Cryptography;
 using ControlPrimitives;
 
