@@ -19,8 +19,7 @@ namespace Welmevan
 		/// Sets up Personality tab controls; every control field used here must already be
 		/// constructed.
 		/// </summary>
-		void
-	InitializeComponentPart11()
+		private void InitializeComponentPart11()
 		{
             this.tabPersonality.Controls.Add(this.ctlNumberBoxPowerCyclesDHP);
             this.tabPersonality.Controls.Add(this.ctlNboxHardwareVersion);
