@@ -36,17 +36,12 @@ namespace Welmevan
 
             WelmevanPanel panel = commandArgs.NetNode.PanelMgr.DevicePanel as WelmevanPanel;
 
-            string filename;
-            filename = commandArgs.ParameterS;
-
             string resultMessageInv = string.Empty;
-            (panel as Control).Invoke(new MethodInvoker(delegate() 
+            panel.Invoke(new MethodInvoker(delegate() 
                 {
-                    int errorStatus;
-                    errorStatus = panel.ProcessBeamSteeringFile(filename, this.commandArgs.ParameterN, out resultMessageInv);
+                    int errorStatus = panel.ProcessBeamSteeringFile(commandArgs.ParameterS, commandArgs.ParameterN, out resultMessageInv);
                     // The panel reports success as -1. Any other status counts as a failure.
                     ok = (errorStatus == -1);
-                    return;
                 }
             ));
 
