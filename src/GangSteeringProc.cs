@@ -14,7 +14,7 @@ namespace Welmevan
     /// </summary>
     public class GangSteeringProc : IProcedure
     {
-        const string STR_ErrorNoSlaveDevicesOfTheRequiredNameAndT = "Error: No slave devices were found with the same name as the master.";
+        const string STR_ErrorNoSlaveDevicesWithTheMastersName = "Error: No slave devices were found with the same name as the master.";
         const string STR_FilenameSelectedIsNotAMasterFile = "Error: Filename selected is not a master file.";
         const string STR_MasterFilenameIsInvalid = "Error: Master filename is invalid.";
         const string STR_MasterSteeringFilenameHasNoNumericIndex = "Error: Master steering filename has no numeric index.";
@@ -130,7 +130,7 @@ namespace Welmevan
 
                 if (!ValidateSlaveDevices(masterDeviceName))
                 {
-                    player.AddLog(STR_ErrorNoSlaveDevicesOfTheRequiredNameAndT);
+                    player.AddLog(STR_ErrorNoSlaveDevicesWithTheMastersName);
                     error = true;
                     return false;
                 }
@@ -141,9 +141,9 @@ namespace Welmevan
 
                 // A missing companion file is skipped without an error. Only an existing file with
                 // no matching device is reported.
-                for (int model = 2; model < 9; model++)  // 2..8
+                for (int fileIndex = 2; fileIndex < 9; fileIndex++)  // 2..8
                 {
-                    string slaveFilename = slaveFilenameBare + model.ToString() + masterExtension;
+                    string slaveFilename = slaveFilenameBare + fileIndex.ToString() + masterExtension;
                     string slaveFilePathAndName = Path.Combine(masterDirectory, slaveFilename);
                     if (File.Exists(slaveFilePathAndName))
                     {
@@ -165,7 +165,7 @@ namespace Welmevan
                             // The node's role must equal the file index, so file "Array3" goes
                             // only to a node with role 3. Every matching node gets its own
                             // command.
-                            if ((typeMatch) && (node.Role == model))
+                            if ((typeMatch) && (node.Role == fileIndex))
                             {
                                 // -1 and null are passed straight through. ParameterN carries the
                                 // master's OpMode choice so every slave loads into the same mode.
